@@ -52,6 +52,10 @@ namespace ClassLibrary1
         public LED()
         {
             InitializeComponent();
+            // Red is the default, set before any colour is chosen so that a colour set in the
+            // designer or a constructor survives loading.
+            Alt_color = Color.Red;
+            SetMyLED_Color = "Red";
         }
         private Color CustomColor;
         private Color LED_ON_Color;
@@ -275,11 +279,6 @@ namespace ClassLibrary1
         }
         private void LED_Load(object sender, EventArgs e)
         {
-            // Red is applied on load, so a colour set earlier in the designer is replaced when the
-            // control loads.
-            Alt_color = Color.Red;
-            SetMyLED_Color = "Red";
-
         }
         protected override void Dispose(bool disposing)
         {
