@@ -28,9 +28,12 @@ public class LEDTests
         using (var form = new Form())
         {
             var led = new LED { SetMyLED_Color = "Green", LED_On_off = 1 };
+            int paints = 0;
+            led.Paint += (sender, e) => paints++;
             form.Controls.Add(led);
             form.Show();
             AssertPainted(Color.FromArgb(0, 255, 0), led);
+            Assert.True(paints > 0, "the Paint event was not raised");
             led.SetMyLED_Color = "Purple";
             led.LED_On_off = 2;
             AssertPainted(Color.DarkSeaGreen, led);

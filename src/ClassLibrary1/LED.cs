@@ -275,7 +275,9 @@ namespace ClassLibrary1
                 brush.CenterColor = LED_OFF_Color;
             }
             e.Graphics.FillPath(brush, myGraphicsPath);
-            e.Dispose();
+            brush.Dispose();
+            myGraphicsPath.Dispose();
+            base.OnPaint(e);
         }
         private void LED_Load(object sender, EventArgs e)
         {
