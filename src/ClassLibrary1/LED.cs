@@ -199,15 +199,10 @@ namespace ClassLibrary1
         }
         protected override void OnPaint(PaintEventArgs e)
         {
-            int x = 20;
-            int y = 20;
-            Rectangle outerRect = this.ClientRectangle;
             System.Drawing.Drawing2D.GraphicsPath myGraphicsPath = new System.Drawing.Drawing2D.GraphicsPath();
-            x /= 2;
             // The 20x20 ellipse is centred in the client area regardless of control size, so a
             // larger control leaves a transparent margin.
             int circleX = (this.ClientRectangle.Width / 2) - Led_Width / 2;
-            y /= 2;
             int circleY = (this.ClientRectangle.Height / 2) - Led_Height / 2;
             myGraphicsPath.AddEllipse(circleX, circleY, Led_Width, Led_Height);
             System.Drawing.Drawing2D.PathGradientBrush brush = new System.Drawing.Drawing2D.PathGradientBrush(myGraphicsPath);
