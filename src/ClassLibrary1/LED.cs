@@ -255,11 +255,10 @@ namespace ClassLibrary1
                     B = 0;
                     // Surround red is three quarters of the centre red using integer halves, e.g.
                     // RedLevel 255 gives 127 + 63 = 190.
-                    int t1 = RedLevel / 2;
-                    int t2 = t1 / 2;
-                    int t = t1 + t2;
-                    t1 = t;
-                    myPathColors = new Color[] { Color.FromArgb(255, t1, G, B) };
+                    int halfRed = RedLevel / 2;
+                    int quarterRed = halfRed / 2;
+                    int surroundRed = halfRed + quarterRed;
+                    myPathColors = new Color[] { Color.FromArgb(255, surroundRed, G, B) };
                     brush.SurroundColors = myPathColors;
                     brush.CenterColor = Color.FromArgb(255, RedLevel, G, 125);
                 }
